@@ -11,24 +11,20 @@ namespace MaskedInputTest
       var tsValue = value as TimeSpan?;
       if (tsValue == null)
         return null;
-      var ts = (TimeSpan) tsValue;
 
-      var dtTarget = targetType == typeof(DateTime?);
-      if (!dtTarget)
+      if (targetType != typeof(DateTime?))
         return null;
 
-      var date = DateTime.Now.Date;
-      return date + ts;
+      return DateTime.Now.Date + tsValue.Value;
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
     {
-      var target = (DateTime?) value;
-      var isTarget = targetType == typeof(TimeSpan?);
-      return isTarget
-        ? target == null
+      var dtValue = (DateTime?) value;
+      return targetType == typeof(TimeSpan?)
+        ? dtValue == null
           ? null
-          : new TimeSpan?(target.Value.TimeOfDay)
+          : new TimeSpan?(dtValue.Value.TimeOfDay)
         : null;
     }
   }
